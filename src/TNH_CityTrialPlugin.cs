@@ -2,6 +2,7 @@ using System.IO;
 using System.Reflection;
 using Atlas;
 using BepInEx;
+using BepInEx.Logging;
 using HarmonyLib;
 using UnityEngine;
 
@@ -11,6 +12,7 @@ namespace Seltero.TNH_CityTrial
     public partial class TNH_CityTrialPlugin : BaseUnityPlugin
     {
         public static string BasePath;
+        internal new static ManualLogSource Logger;
 
         private void Awake()
         {
@@ -22,8 +24,7 @@ namespace Seltero.TNH_CityTrial
 
         void LoadAssets()
         {
-            Harmony.CreateAndPatchAll(Assembly.GetExecutingAssembly(),
-                "Seltero.TNH_CityTrial");
+            new Harmony("Seltero.TNH_CityTrial").PatchAll(Assembly.GetExecutingAssembly());
             // The map bundle must sit in the same folder as this assembly.
             AtlasPlugin.RegisterScene(Path.Combine(BasePath, "tnh_citytrial"));
         }
